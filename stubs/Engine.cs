@@ -71,6 +71,14 @@ namespace UnityEngine {
 			}
 		}
 		
+		internal static void Awake (Component component) {
+			MonoBehaviour behaviour = component as MonoBehaviour;
+			if (behaviour != null && !behaviour.awake) {
+				behaviour.awake = true;
+				Call(behaviour, "Awake");
+			}
+		}
+		
 		// Runs a coroutine up to its next yield; a WaitForSeconds holds it for that much game time.
 		internal static void Run (MonoBehaviour owner, IEnumerator body) {
 			if (body.MoveNext()) {

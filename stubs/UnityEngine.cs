@@ -28,15 +28,23 @@ namespace UnityEngine {
 		public bool activeInHierarchy { get { return activeSelf; } }
 		public Transform transform { get { return GetComponent<Transform>(); } }
 		
+		// As in Unity, a component added to an inactive object wakes when the object is activated.
 		public void SetActive (bool value) {
 			activeSelf = value;
+			if (value) {
+				foreach (Component component in components.ToArray()) {
+					Engine.Awake(component);
+				}
+			}
 		}
 		
 		public T AddComponent<T> () where T : Component, new() {
 			T component = new T();
 			component.gameObject = this;
 			components.Add(component);
-			Engine.Call(component, "Awake");
+			if (activeSelf) {
+				Engine.Awake(component);
+			}
 			return component;
 		}
 		
@@ -71,7 +79,7 @@ namespace UnityEngine {
 	
 	public class MonoBehaviour : Behaviour {
 		
-		internal bool started;
+		internal bool awake, started;
 		
 		public void StartCoroutine (IEnumerator routine) {
 			Engine.Run(this, routine);
