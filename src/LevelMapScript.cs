@@ -1158,7 +1158,7 @@ public class LevelMapScript : MonoBehaviour
         }
         if (PlayerPrefs.GetInt("Level5_6") == 1)
         {
-            if (GUI.Button(unlockLevelRect6, "", UnlockLevel5))
+            if (GUI.Button(unlockLevelRect6, "", UnlockLevel6))
             {
                 seletedLevel = 6;
                 if (PlayerPrefs.GetInt("soundfx") == 1)
@@ -1172,7 +1172,7 @@ public class LevelMapScript : MonoBehaviour
         }
         if (PlayerPrefs.GetInt("Level5_7") == 1)
         {
-            if (GUI.Button(unlockLevelRect7, "", UnlockLevel2))
+            if (GUI.Button(unlockLevelRect7, "", UnlockLevel7))
             {
                 seletedLevel = 7;
                 if (PlayerPrefs.GetInt("soundfx") == 1)
@@ -1187,7 +1187,7 @@ public class LevelMapScript : MonoBehaviour
         }
         if (PlayerPrefs.GetInt("Level5_8") == 1)
         {
-            if (GUI.Button(unlockLevelRect8, "", UnlockLevel3))
+            if (GUI.Button(unlockLevelRect8, "", UnlockLevel8))
             {
                 seletedLevel = 8;
                 if (PlayerPrefs.GetInt("soundfx") == 1)
@@ -1201,7 +1201,7 @@ public class LevelMapScript : MonoBehaviour
         }
         if (PlayerPrefs.GetInt("Level5_9") == 1)
         {
-            if (GUI.Button(unlockLevelRect9, "", UnlockLevel4))
+            if (GUI.Button(unlockLevelRect9, "", UnlockLevel9))
             {
                 seletedLevel = 9;
                 if (PlayerPrefs.GetInt("soundfx") == 1)
@@ -1215,7 +1215,7 @@ public class LevelMapScript : MonoBehaviour
         }
         if (PlayerPrefs.GetInt("Level5_10") == 1)
         {
-            if (GUI.Button(unlockLevelRect10, "", UnlockLevel5))
+            if (GUI.Button(unlockLevelRect10, "", UnlockLevel10))
             {
                
 

@@ -14,9 +14,9 @@ public class RandomCrossAdsIcon : MonoBehaviour {
 	public void RandomAdsIcon(){
 		
 		Debug.Log ("adsIcon.Length: "+adsIcon.Length);
-		// Random.Range with ints excludes the upper bound and starts at 1, so element 0 is never
-		// chosen; with a single icon the index is 1 and nothing is shown.
-		int index = Random.Range (1,adsIcon.Length);
+		// Random.Range with ints excludes the upper bound, so any element from 0 to the last can be
+		// chosen, also with a single icon.
+		int index = Random.Range (0,adsIcon.Length);
 		
 		// Every icon is set explicitly, so icons left active in the scene are hidden unless
 		// picked.
