@@ -6,7 +6,7 @@ public class WeaponRotationTests : SceneTest {
 	[Fact]
 	public void SpinsOneHundredDegreesASecondAboutUp () {
 		Weapon_Rotation weapon = Make<Weapon_Rotation>("Weapon");
-		Run(2f, 0.25f);
+		Run(2f);
 		Assert.Equal(200f, weapon.transform.eulerAngles.y, 3);
 		Assert.Equal(0f, weapon.transform.eulerAngles.x);
 	}
