@@ -59,10 +59,13 @@ namespace UnityEngine {
 			foreach (GameObject gameObject in GameObject.scene.ToArray()) {
 				foreach (Component component in gameObject.components.ToArray()) {
 					MonoBehaviour behaviour = component as MonoBehaviour;
-					if (behaviour == null || !gameObject.activeSelf || (methodName == "Start" && behaviour.started)) {
+					if (behaviour == null || !gameObject.activeSelf) {
 						continue;
 					}
 					if (methodName == "Start") {
+						if (behaviour.started) {
+							continue;
+						}
 						behaviour.started = true;
 					}
 					GUI.matrix = Matrix4x4.identity;
