@@ -109,7 +109,7 @@ public class SelectedLevelTests : SceneTest {
 	[Theory]
 	[InlineData(3, 1, 1, 2, 15, "Hunt One Fox with\nsniper gun.")]
 	[InlineData(5, 9, 4, 4, 25, "Hunt Four Wolf with\nsniper gun.")]
-	[InlineData(7, 20, 10, 10, 30, "Hunt Ten Lion with\nsniper gun.")]
+	[InlineData(7, 12, 5, 5, 35, "Hunt Five Lion with\nsniper gun.")]
 	public void TheLevelTableSetsTargetsTimeAndHintWithTheMissionsAnimal (int mission, int level, int kill, int spawn, int time, string hint) {
 		Press(Selection(mission), level);
 		Assert.Equal(kill, DragonCounter.totalanimals);
