@@ -160,10 +160,6 @@ namespace UnityEngine {
 		public bool Contains (Vector3 point) {
 			return point.x >= x && point.x < xMax && point.y >= y && point.y < yMax;
 		}
-		
-		public override string ToString () {
-			return "(" + x + ", " + y + ", " + width + ", " + height + ")";
-		}
 	}
 	
 	public class GUIStyle {
