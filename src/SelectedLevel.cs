@@ -342,7 +342,7 @@ public class SelectedLevel : MonoBehaviour {
 			DragonCounter.totalanimals =8;
 			DragonCounter.activeanimals = 8;
 			GUI_Controller.time_Limit = 40;
-			GUI_Controller.hint = "Hunt Seven "+currentSelectedAnimal+" with\nsniper gun.";
+			GUI_Controller.hint = "Hunt Eight "+currentSelectedAnimal+" with\nsniper gun.";
 			
 		}
 		
@@ -353,7 +353,7 @@ public class SelectedLevel : MonoBehaviour {
 			DragonCounter.totalanimals =9;
 			DragonCounter.activeanimals = 9;
 			GUI_Controller.time_Limit = 40;
-			GUI_Controller.hint = "Hunt Eight "+currentSelectedAnimal+" with\nsniper gun.";
+			GUI_Controller.hint = "Hunt Nine "+currentSelectedAnimal+" with\nsniper gun.";
 			
 		}
 		
@@ -364,7 +364,7 @@ public class SelectedLevel : MonoBehaviour {
 			DragonCounter.totalanimals =9;
 			DragonCounter.activeanimals = 9;
 			GUI_Controller.time_Limit = 40;
-			GUI_Controller.hint = "Hunt Eight "+currentSelectedAnimal+" with\nsniper gun.";
+			GUI_Controller.hint = "Hunt Nine "+currentSelectedAnimal+" with\nsniper gun.";
 			
 		}
 		
@@ -373,7 +373,7 @@ public class SelectedLevel : MonoBehaviour {
 			DragonCounter.totalanimals =10;
 			DragonCounter.activeanimals = 10;
 			GUI_Controller.time_Limit = 45;
-			GUI_Controller.hint = "Hunt Nine "+currentSelectedAnimal+" with\nsniper gun.";
+			GUI_Controller.hint = "Hunt Ten "+currentSelectedAnimal+" with\nsniper gun.";
 			
 		}
 		
