@@ -167,7 +167,6 @@ public class LevelMapScript : MonoBehaviour
                 // isBack is set before the scene load, so the objective screen already sees it as
                 // true.
                 isBack = true;
-                SelectGameMode.selectedObject = SelectGameMode.selectedObject;
                 Application.LoadLevel("SelectObjective");
             }
 
